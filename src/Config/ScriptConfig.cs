@@ -26,9 +26,8 @@ public class ScriptConfig
     {
         ArgumentNullException.ThrowIfNull(xmlElem, nameof(xmlElem));
         Enabled = xmlElem.GetAttrAsBool("enabled");
-        // InnerXml is used so the script round-trips as stored markup; save writes it back the
-        // same way.
-        Source = xmlElem.InnerXml;
+        // The script is read as text, so characters such as "<" and "&" come back unescaped.
+        Source = xmlElem.InnerText;
     }
 
     /// <summary>
@@ -38,8 +37,7 @@ public class ScriptConfig
     {
         ArgumentNullException.ThrowIfNull(xmlElem, nameof(xmlElem));
         xmlElem.SetAttribute("enabled", Enabled);
-        // Setting InnerXml parses Source as XML, so script text must be well-formed XML content;
-        // characters such as a bare "<" or "&" must already be escaped, or the assignment throws.
-        xmlElem.InnerXml = Source;
+        // The script is written as text, which escapes characters such as "<" and "&".
+        xmlElem.InnerText = Source;
     }
 }
