@@ -112,7 +112,7 @@ namespace Scada.Comm.Config
         /// <summary>
         /// The default delay after a request, ms.
         /// </summary>
-        public const int DefaultDelay = 200;
+        private const int DefaultDelay = 200;
 
         /// <summary>
         /// Gets or sets the command line.
