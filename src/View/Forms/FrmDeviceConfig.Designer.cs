@@ -366,6 +366,7 @@ namespace Scada.Comm.Drivers.DrvHttpApi.View.Forms
             Controls.Add(pnlMain);
             Controls.Add(toolStrip);
             Controls.Add(pnlBottom);
+            Font = new Font("Segoe UI", 9F);
             MaximizeBox = false;
             MinimizeBox = false;
             MinimumSize = new Size(500, 300);
