@@ -29,11 +29,9 @@ internal class DevHttpApiView : DeviceView
     {
         // A non-blank command line in the polling options overrides the default per-device file
         // name.
-        return ScadaUtils.FirstNonEmpty(new string[]
-        {
+        return ScadaUtils.FirstNonEmpty(
             DeviceConfig.PollingOptions.CmdLine.Trim(),
-            Config.HttpApiDeviceConfig.GetFileName(DeviceNum)
-        });
+            Config.HttpApiDeviceConfig.GetFileName(DeviceNum));
     }
 
 
