@@ -517,9 +517,9 @@ public partial class FrmDeviceConfig : Form
             ctrlScript.ScriptConfig = scriptConfig;
             ctrlScript.Visible = true;
         }
-        else if (nodeTag is List<string> tagCodes)
+        else if (nodeTag is List<string> tags)
         {
-            ctrlTags.Tags = tagCodes;
+            ctrlTags.Tags = tags;
             ctrlTags.Visible = true;
         }
         else
