@@ -5,7 +5,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a configuration of a command.
-/// <para>Represents a configuration of a command.</para>
 /// </summary>
 [DataContract]
 public class CommandConfig

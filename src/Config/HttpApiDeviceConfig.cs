@@ -6,7 +6,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a configuration of an HTTP API device.
-/// <para>Represents the HTTP API device configuration.</para>
 /// </summary>
 [DataContract]
 public class HttpApiDeviceConfig : DeviceConfigBase

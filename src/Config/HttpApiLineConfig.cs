@@ -6,7 +6,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a configuration of an HTTP API line.
-/// <para>Represents the HTTP API line configuration.</para>
 /// </summary>
 [DataContract]
 public class HttpApiLineConfig : ConfigBase
@@ -140,7 +139,7 @@ public class HttpApiLineConfig : ConfigBase
     }
 
     /// <summary>
-    /// Gets the line configuration file name for the specified line number.
+    /// Gets the full file name of the line configuration in the directory for the specified line number.
     /// </summary>
     public static string GetFullFileName(string directory, int lineNum)
     {

@@ -4,7 +4,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents options of an HTTP client.
-/// <para>Represents the HTTP client options.</para>
 /// </summary>
 public class HttpClientOptions
 {

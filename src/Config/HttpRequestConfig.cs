@@ -4,7 +4,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents an HTTP request configuration.
-/// <para>Represents the HTTP request configuration.</para>
 /// </summary>
 public class HttpRequestConfig
 {

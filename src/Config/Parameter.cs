@@ -4,7 +4,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a parameter of an HTTP API driver.
-/// <para>Represents a parameter of the HTTP API driver.</para>
 /// </summary>
 public class Parameter
 {

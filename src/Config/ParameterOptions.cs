@@ -4,7 +4,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents options of parameter substitution.
-/// <para>Represents the parameter substitution options.</para>
 /// </summary>
 public class ParameterOptions
 {

@@ -5,7 +5,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a request configuration.
-/// <para>Represents the request configuration.</para>
 /// </summary>
 [DataContract]
 public class RequestConfig

@@ -4,7 +4,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a script configuration.
-/// <para>Represents the script configuration.</para>
 /// </summary>
 public class ScriptConfig
 {

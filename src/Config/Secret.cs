@@ -6,7 +6,6 @@ namespace Scada.Comm.Drivers.DrvHttpApi.Config;
 
 /// <summary>
 /// Represents a secret parameter of an HTTP API driver.
-/// <para>Represents a secret parameter of the HTTP API driver.</para>
 /// </summary>
 public class Secret : Parameter
 {
